@@ -66,7 +66,7 @@ namespace mono_scomp_demo
 					// Each typed line waits up to 2000 ms for a reply; on failure the error code
 					// is printed instead.
 					e = scomp.Exchange (str, out ack, 2000);
-					if (e == libscomp.Scomp.ErrorCode.NONE) {
+					if (e == libscomp.Scomp.ErrorCode.SCOMP_ERR_OK) {
 						Console.WriteLine ("R:" + ack);
 					} else {
 						Console.WriteLine ("ERR:" + e);
@@ -81,7 +81,7 @@ namespace mono_scomp_demo
 				// itself is never read.
 				while (!Console.KeyAvailable) {
 					e = scomp.Recv (out str, out ch, out seq, 50);
-					if (e == libscomp.Scomp.ErrorCode.NONE) {
+					if (e == libscomp.Scomp.ErrorCode.SCOMP_ERR_OK) {
 						// Replies must carry the sequence number of the received message, so the
 						// slave adopts the sender's number before answering.
 						scomp.Seq = seq;

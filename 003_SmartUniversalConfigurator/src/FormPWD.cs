@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
+using libscomp;
 
 
 namespace Smart_Universal_Configurator
@@ -32,7 +33,7 @@ namespace Smart_Universal_Configurator
             // calc crc of input string and compare to given crc
             Byte[] checkBytes = System.Text.Encoding.ASCII.GetBytes(this.textBoxPWD.Text);
             Crc32 crc32 = new Crc32();
-            crc32.Initialize();
+            crc32.Init();
             crc32.Update(checkBytes, 0, checkBytes.Length);
             crc32.Final();
             if (crc32.CrcValue == this.mCheck)
