@@ -53,14 +53,14 @@ namespace Smart_Universal_Configurator
 
         /// <summary>
         /// Key click follows the sound checkbox alone. Startup and shutdown sounds are never
-        /// enabled on ECCO3PLUS.
+        /// enabled on the ECCO Light.
         /// </summary>
         private void CheckSound()
         {
             bool enable = checkBox_SoundVolume.Checked;
             checkBox_KeyClick.Enabled = enable;
-            checkBox_StartupSound.Enabled = enable && (m_ConnectedDevice != (int)CONNECTED_DEVICE.ECCO3PLUS);
-            checkBox_ShutdownSound.Enabled = enable && (m_ConnectedDevice != (int)CONNECTED_DEVICE.ECCO3PLUS);
+            checkBox_StartupSound.Enabled = enable && (m_ConnectedDevice != (int)EConnectedDevice.SMART_LIGHT);
+            checkBox_ShutdownSound.Enabled = enable && (m_ConnectedDevice != (int)EConnectedDevice.SMART_LIGHT);
         }
 
         private void checkBox_SoundVolume_CheckedChanged(object sender, EventArgs e)
@@ -698,7 +698,7 @@ namespace Smart_Universal_Configurator
         /// <summary>
         /// Asks for confirmation and, on Yes, sets reset=1 in the [service] section of the
         /// universal firmware's ini file on the device drive. It then saves and ejects through the
-        /// existing button. On ECCO3PLUS nothing is written, even after Yes.
+        /// existing button. On the ECCO Light nothing is written, even after Yes.
         /// </summary>
         private void button_resetSmartConfig_Click(object sender, EventArgs e)
         {
@@ -712,7 +712,7 @@ namespace Smart_Universal_Configurator
                 // driveName is filled through the ref argument and must be current before the ini
                 // path is built from it.
                 scanndyFlashDrive.getScanndyDriveName(ref driveName);                
-                if (m_ConnectedDevice != (int)CONNECTED_DEVICE.ECCO3PLUS)
+                if (m_ConnectedDevice != (int)EConnectedDevice.SMART_LIGHT)
                 {
                     IniParser smartIni = new IniParser(driveName + smartUniversalConfigFileName);
                     // Save and eject only runs when the key was written. A failed write leaves the

@@ -547,6 +547,30 @@ namespace Smart_Universal_Configurator
 		/// </summary>
 		private int m_ConnectedDevice = -1;
 
+		/// <summary>
+		/// The settings of config.ini (and jitsu.ini), loaded by loadConfigIniSettings.
+		/// </summary>
+		private Configuration m_Configuration;
+		private FlashDrive scanndyFlashDrive;
+		/// <summary>
+		/// Root of the scanner's drive, ending in a directory separator.
+		/// </summary>
+		private string driveName;
+		private string configIniFileName = "config.ini";
+		private string smartUniversalConfigFileName = "smart.ini";
+		/// <summary>
+		/// True while the files are read into the form, so change handlers stay quiet.
+		/// </summary>
+		private bool loadingSettings;
+		private bool smartUniversalSettingsLoaded;
+		// What sysinfo.txt and hw.txt tell of the connected device.
+		private bool m_SmartUniversal;
+		private bool m_uX;
+		private bool m_WIFI;
+		private bool m_GPRS;
+		private uint m_RFIDType;
+		private EBluetoothType m_BluetoothType;
+
 		public FormConfig()
 		{
 			// InitApplication runs after InitializeComponent because it moves
