@@ -40,7 +40,7 @@ namespace Smart_Universal_Configurator
                                 m_ConnectedDevice = (int)EConnectedDevice.JITSU_BOARD;
                             else if (-1 != line.IndexOf("SCANNDY", StringComparison.OrdinalIgnoreCase))
                                 m_ConnectedDevice = (int)EConnectedDevice.SCANNDY;
-                            else if (line.StartsWith("uX Board", StringComparison.OrdinalIgnoreCase))
+                            else if (-1 != line.IndexOf("uX Board", StringComparison.OrdinalIgnoreCase))
                                 m_ConnectedDevice = (int)EConnectedDevice.UX_BOARD;
                             // m_uX is set independently of the device chain above, so any device
                             // whose hardware line contains "ux" gets this flag too.
@@ -435,7 +435,7 @@ namespace Smart_Universal_Configurator
 
                 if (value == 10)					// Power is using half-half mode
                     value = 7;						// is a special mode '7'
-                if (value == (int)0x9)
+                else if (value == (int)0x9)
                     value = (int)0x6;			// instantaneously RFID-Autoread		is a special mode '6'
                 else if (value > 5)
                     value = value + 2;			// skip on two values from S2 because of Sx
