@@ -318,8 +318,8 @@ namespace Smart_Universal_Configurator
             m_CurrentSection = "Password";
             pwd_password = "";
             pwd_new_password = "";
-            // With both bounds at 0 the level always loads as 0; passwords are never read back and
-            // start empty on each load.
+            // A max of 0 means no upper bound, so the level (the password's CRC-32) loads as
+            // stored; passwords are never read back and start empty on each load.
             pwd_check = GetConfigUInt("Level", 0, 0, 0);
         }
 
