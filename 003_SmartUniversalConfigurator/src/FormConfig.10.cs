@@ -213,6 +213,8 @@ namespace Smart_Universal_Configurator
             this.tabControl1.Controls.Add(this.tabPageService);
             this.tabControl1.Controls.Add(this.tabPageSupport);
             this.tabControl1.Controls.Add(this.tabPageJitsu);
+            this.tabControl1.DrawMode = System.Windows.Forms.TabDrawMode.OwnerDrawFixed;
+            this.tabControl1.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.tabControl_DrawItem);
             this.tabControl1.Location = new System.Drawing.Point(12, 170);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;

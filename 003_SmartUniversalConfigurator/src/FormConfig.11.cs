@@ -611,6 +611,11 @@ namespace Smart_Universal_Configurator
             // 
             // tabPageBluetooth
             // 
+            this.tabPageBluetooth.Controls.Add(this.label_BT_DevName);
+            this.tabPageBluetooth.Controls.Add(this.label_BT_MasterKey);
+            this.tabPageBluetooth.Controls.Add(this.label_BT_SlaveKey);
+            this.tabPageBluetooth.Controls.Add(this.label_BT_DefAddress);
+            this.tabPageBluetooth.Controls.Add(this.label_BT_SppChan);
             this.tabPageBluetooth.Controls.Add(this.groupBox_bt_scomp);
             this.tabPageBluetooth.Controls.Add(this.label_BT_Address);
             this.tabPageBluetooth.Controls.Add(this.checkBox_BT_auto);
@@ -755,8 +760,54 @@ namespace Smart_Universal_Configurator
             this.textBox_BT_DevName.Size = new System.Drawing.Size(150, 20);
             this.textBox_BT_DevName.TabIndex = 0;
             // 
+            // label_BT_DevName
+            // 
+            this.label_BT_DevName.AutoSize = true;
+            this.label_BT_DevName.Location = new System.Drawing.Point(6, 9);
+            this.label_BT_DevName.Name = "label_BT_DevName";
+            this.label_BT_DevName.TabIndex = 9;
+            this.label_BT_DevName.Text = "Device name:";
+            // 
+            // label_BT_MasterKey
+            // 
+            this.label_BT_MasterKey.AutoSize = true;
+            this.label_BT_MasterKey.Location = new System.Drawing.Point(6, 35);
+            this.label_BT_MasterKey.Name = "label_BT_MasterKey";
+            this.label_BT_MasterKey.TabIndex = 10;
+            this.label_BT_MasterKey.Text = "Master key:";
+            // 
+            // label_BT_SlaveKey
+            // 
+            this.label_BT_SlaveKey.AutoSize = true;
+            this.label_BT_SlaveKey.Location = new System.Drawing.Point(6, 61);
+            this.label_BT_SlaveKey.Name = "label_BT_SlaveKey";
+            this.label_BT_SlaveKey.TabIndex = 11;
+            this.label_BT_SlaveKey.Text = "Slave key:";
+            // 
+            // label_BT_DefAddress
+            // 
+            this.label_BT_DefAddress.AutoSize = true;
+            this.label_BT_DefAddress.Location = new System.Drawing.Point(6, 87);
+            this.label_BT_DefAddress.Name = "label_BT_DefAddress";
+            this.label_BT_DefAddress.TabIndex = 12;
+            this.label_BT_DefAddress.Text = "Default address:";
+            // 
+            // label_BT_SppChan
+            // 
+            this.label_BT_SppChan.AutoSize = true;
+            this.label_BT_SppChan.Location = new System.Drawing.Point(6, 113);
+            this.label_BT_SppChan.Name = "label_BT_SppChan";
+            this.label_BT_SppChan.TabIndex = 13;
+            this.label_BT_SppChan.Text = "SPP channel:";
+            // 
             // tabPageGPRS
             // 
+            this.tabPageGPRS.Controls.Add(this.label_GPRS_pin);
+            this.tabPageGPRS.Controls.Add(this.label_GPRS_apname);
+            this.tabPageGPRS.Controls.Add(this.label_GPRS_apuser);
+            this.tabPageGPRS.Controls.Add(this.label_GPRS_appasswd);
+            this.tabPageGPRS.Controls.Add(this.label_GPRS_host);
+            this.tabPageGPRS.Controls.Add(this.label_GPRS_port);
             this.tabPageGPRS.Controls.Add(this.numericUpDown_GPRS_port);
             this.tabPageGPRS.Controls.Add(this.textBox_GPRS_host);
             this.tabPageGPRS.Controls.Add(this.textBox_GPRS_appasswd);
@@ -818,6 +869,54 @@ namespace Smart_Universal_Configurator
             this.textBox_GPRS_pin.Size = new System.Drawing.Size(100, 20);
             this.textBox_GPRS_pin.TabIndex = 0;
             this.textBox_GPRS_pin.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_KeyPressDigit);
+            // 
+            // label_GPRS_pin
+            // 
+            this.label_GPRS_pin.AutoSize = true;
+            this.label_GPRS_pin.Location = new System.Drawing.Point(6, 9);
+            this.label_GPRS_pin.Name = "label_GPRS_pin";
+            this.label_GPRS_pin.TabIndex = 6;
+            this.label_GPRS_pin.Text = "PIN:";
+            // 
+            // label_GPRS_apname
+            // 
+            this.label_GPRS_apname.AutoSize = true;
+            this.label_GPRS_apname.Location = new System.Drawing.Point(6, 35);
+            this.label_GPRS_apname.Name = "label_GPRS_apname";
+            this.label_GPRS_apname.TabIndex = 7;
+            this.label_GPRS_apname.Text = "APN name:";
+            // 
+            // label_GPRS_apuser
+            // 
+            this.label_GPRS_apuser.AutoSize = true;
+            this.label_GPRS_apuser.Location = new System.Drawing.Point(6, 61);
+            this.label_GPRS_apuser.Name = "label_GPRS_apuser";
+            this.label_GPRS_apuser.TabIndex = 8;
+            this.label_GPRS_apuser.Text = "APN user:";
+            // 
+            // label_GPRS_appasswd
+            // 
+            this.label_GPRS_appasswd.AutoSize = true;
+            this.label_GPRS_appasswd.Location = new System.Drawing.Point(6, 87);
+            this.label_GPRS_appasswd.Name = "label_GPRS_appasswd";
+            this.label_GPRS_appasswd.TabIndex = 9;
+            this.label_GPRS_appasswd.Text = "APN password:";
+            // 
+            // label_GPRS_host
+            // 
+            this.label_GPRS_host.AutoSize = true;
+            this.label_GPRS_host.Location = new System.Drawing.Point(6, 113);
+            this.label_GPRS_host.Name = "label_GPRS_host";
+            this.label_GPRS_host.TabIndex = 10;
+            this.label_GPRS_host.Text = "Host:";
+            // 
+            // label_GPRS_port
+            // 
+            this.label_GPRS_port.AutoSize = true;
+            this.label_GPRS_port.Location = new System.Drawing.Point(6, 139);
+            this.label_GPRS_port.Name = "label_GPRS_port";
+            this.label_GPRS_port.TabIndex = 11;
+            this.label_GPRS_port.Text = "Port:";
             // 
             // tabPageWIFI
             // 

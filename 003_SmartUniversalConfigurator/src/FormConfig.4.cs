@@ -349,6 +349,7 @@ namespace Smart_Universal_Configurator
             this.tabControlReader.Controls.Add(this.tabPageImager);
             this.tabControlReader.Controls.Add(this.tabPageRFID);
             this.tabControlReader.DrawMode = System.Windows.Forms.TabDrawMode.OwnerDrawFixed;
+            this.tabControlReader.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.tabControl_DrawItem);
             this.tabControlReader.Location = new System.Drawing.Point(3, 3);
             this.tabControlReader.Name = "tabControlReader";
             this.tabControlReader.SelectedIndex = 0;
@@ -417,6 +418,7 @@ namespace Smart_Universal_Configurator
             this.tabControl_Barcodes.Controls.Add(this.tabPageCode93);
             this.tabControl_Barcodes.Controls.Add(this.tabPageLaserOther);
             this.tabControl_Barcodes.DrawMode = System.Windows.Forms.TabDrawMode.OwnerDrawFixed;
+            this.tabControl_Barcodes.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.tabControl_DrawItem);
             this.tabControl_Barcodes.Location = new System.Drawing.Point(6, 58);
             this.tabControl_Barcodes.Name = "tabControl_Barcodes";
             this.tabControl_Barcodes.SelectedIndex = 0;

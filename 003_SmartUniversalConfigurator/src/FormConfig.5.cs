@@ -238,6 +238,7 @@ namespace Smart_Universal_Configurator
             this.tabControlImager.Controls.Add(this.tabPageImager2D);
             this.tabControlImager.Controls.Add(this.tabPageImagerOther);
             this.tabControlImager.DrawMode = System.Windows.Forms.TabDrawMode.OwnerDrawFixed;
+            this.tabControlImager.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.tabControl_DrawItem);
             this.tabControlImager.Location = new System.Drawing.Point(3, 3);
             this.tabControlImager.Name = "tabControlImager";
             this.tabControlImager.SelectedIndex = 0;

@@ -1015,6 +1015,7 @@ namespace Smart_Universal_Configurator {
             this.tabControlReaderRFID.Controls.Add(this.tabPageUHF);
             this.tabControlReaderRFID.Controls.Add(this.tabPageRFIDSmartUniversal);
             this.tabControlReaderRFID.DrawMode = System.Windows.Forms.TabDrawMode.OwnerDrawFixed;
+            this.tabControlReaderRFID.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.tabControl_DrawItem);
             this.tabControlReaderRFID.Location = new System.Drawing.Point(3, 3);
             this.tabControlReaderRFID.Name = "tabControlReaderRFID";
             this.tabControlReaderRFID.SelectedIndex = 0;

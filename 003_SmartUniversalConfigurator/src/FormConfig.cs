@@ -599,5 +599,16 @@ namespace Smart_Universal_Configurator
         {
             this.lookForScanndy();
         }
+
+        /// <summary>
+        /// Draws the name of each page in its header of the owner-drawn tab controls, greyed when
+        /// the page is disabled.
+        /// </summary>
+        private void tabControl_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            TabPage page = ((TabControl)sender).TabPages[e.Index];
+            TextRenderer.DrawText(e.Graphics, page.Text, page.Font, e.Bounds, page.Enabled ? SystemColors.ControlText : SystemColors.GrayText,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+        }
     }
 }
