@@ -304,24 +304,50 @@ namespace Tests
                     Assert.Equal("-1", config.getStringForKey("Password", "NewPassword", ""));
                 }
             }
+            using (ScannerDrive drive = new ScannerDrive("sysinfo.txt", "Hardware: ECCO lite\nSerial: 42\n", "config.ini", "[Password]\n"))
+            using (FormConfig form = Shown(new FormConfig()))
+            {
+                Assert.True(Get<TextBox>(form, "textBox_pwd_new").Enabled);
+                Get<TextBox>(form, "textBox_pwd_new").Text = "first";
+                Click(form, "button_saveSettings");
+                IniParser config = new IniParser(Path.Combine(drive.Folder, "config.ini"));
+                Assert.Equal("first", config.getStringForKey("Password", "NewPassword", ""));
+            }
         }
 
         [Fact]
         public void JitsuBoardLoadsAndSavesJitsuIni()
         {
             using (ScannerDrive drive = new ScannerDrive("sysinfo.txt", "Hardware: JITSU\n",
-                "jitsu.ini", "[Spirit]\nserver_address=2a\n[Email]\nsendto=a@example.org\n"))
-            using (FormConfig form = Shown(new FormConfig()))
+                "jitsu.ini", "[General]\npoweroffaftersend=1\ncustomernumber=7\n[Spirit]\nserver_address=2a\n[Email]\nsendfrom=c@example.org\nsendto=a@example.org\n"))
             {
-                Assert.True(Get<TabPage>(form, "tabPageJitsu").Enabled);
-                Assert.Equal(42, Get<NumericUpDown>(form, "numericUpDown_Jitsu_ServerAddress").Value);
-                Assert.Equal("a@example.org", Get<TextBox>(form, "textBox_Jitsu_Email_SendTo").Text);
-                Get<NumericUpDown>(form, "numericUpDown_Jitsu_ServerAddress").Value = 43;
-                Get<TextBox>(form, "textBox_Jitsu_Email_SendTo").Text = "b@example.org";
-                Click(form, "button_saveSettings");
-                IniParser jitsu = new IniParser(Path.Combine(drive.Folder, "jitsu.ini"));
-                Assert.Equal("2b", jitsu.getStringForKey("Spirit", "server_address", ""));
-                Assert.Equal("b@example.org", jitsu.getStringForKey("Email", "sendto", ""));
+                using (FormConfig form = Shown(new FormConfig()))
+                {
+                    Assert.True(Get<TabPage>(form, "tabPageJitsu").Enabled);
+                    Assert.False(Get<TextBox>(form, "textBox_pwd_new").Enabled);
+                    Assert.Equal(42, Get<NumericUpDown>(form, "numericUpDown_Jitsu_ServerAddress").Value);
+                    Assert.Equal("a@example.org", Get<TextBox>(form, "textBox_Jitsu_Email_SendTo").Text);
+                    Assert.True(Get<CheckBox>(form, "checkBox_Jitsu_PowerOffAfterSend").Checked);
+                    Assert.Equal(7, Get<NumericUpDown>(form, "numericUpDown_Jitsu_CustomerID").Value);
+                    Get<NumericUpDown>(form, "numericUpDown_Jitsu_ServerAddress").Value = 43;
+                    Get<TextBox>(form, "textBox_Jitsu_Email_SendTo").Text = "b@example.org";
+                    Get<CheckBox>(form, "checkBox_Jitsu_PowerOffAfterSend").Checked = false;
+                    Get<NumericUpDown>(form, "numericUpDown_Jitsu_CustomerID").Value = 8;
+                    Get<TextBox>(form, "textBox_Jitsu_Email_SendFrom").Text = "d@example.org";
+                    Click(form, "button_saveSettings");
+                    IniParser jitsu = new IniParser(Path.Combine(drive.Folder, "jitsu.ini"));
+                    Assert.Equal("2b", jitsu.getStringForKey("Spirit", "server_address", ""));
+                    Assert.Equal("b@example.org", jitsu.getStringForKey("Email", "sendto", ""));
+                    Assert.Equal("0", jitsu.getStringForKey("General", "poweroffaftersend", ""));
+                    Assert.Equal("8", jitsu.getStringForKey("General", "customernumber", ""));
+                    Assert.Equal("d@example.org", jitsu.getStringForKey("Email", "sendfrom", ""));
+                }
+                using (FormConfig form = Shown(new FormConfig()))
+                {
+                    Assert.False(Get<CheckBox>(form, "checkBox_Jitsu_PowerOffAfterSend").Checked);
+                    Assert.Equal(8, Get<NumericUpDown>(form, "numericUpDown_Jitsu_CustomerID").Value);
+                    Assert.Equal("d@example.org", Get<TextBox>(form, "textBox_Jitsu_Email_SendFrom").Text);
+                }
             }
         }
 

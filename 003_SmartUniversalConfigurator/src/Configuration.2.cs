@@ -106,8 +106,10 @@ namespace Smart_Universal_Configurator
             // reads the same number back.
             m_Config.setStringForKey("Spirit", "server_address", spirit_ServerAdress.ToString("x"));
 
-            // Only the Data, Email and Spirit values are saved; General values loaded from
-            // jitsu.ini are not written back here.
+            m_CurrentSection = "General";
+            m_Config.setStringForKey(m_CurrentSection, "poweroffaftersend", general_PowerOffAfterSend ? "1" : "0");
+            m_Config.setStringForKey(m_CurrentSection, "customernumber", general_CustomerID.ToString());
+
             m_CurrentSection = "Data";
             m_Config.setStringForKey(m_CurrentSection, "format", data_Format);
             m_Config.setStringForKey(m_CurrentSection, "format_manual", data_FormatManual);

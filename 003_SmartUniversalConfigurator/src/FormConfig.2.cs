@@ -234,11 +234,15 @@ namespace Smart_Universal_Configurator
                     else
                     {
                         this.button_pwd_enter.Enabled = false;
+                        // A device without a password can be given a first one.
+                        this.textBox_pwd_new.Enabled = true;
                     }
                 }
                 else
                 {
                     this.button_pwd_enter.Enabled = false;
+                    // Typing a new password casts m_Configuration to ECCOLightConfiguration.
+                    this.textBox_pwd_new.Enabled = false;
                 }
             }
             else

@@ -425,7 +425,10 @@ namespace Smart_Universal_Configurator
                 {
                     JitsuConfiguration initJitsu = (JitsuConfiguration)initScanndy20;
 
+                    initJitsu.general_PowerOffAfterSend = checkBox_Jitsu_PowerOffAfterSend.Checked;
+                    initJitsu.general_CustomerID = Convert.ToUInt32(numericUpDown_Jitsu_CustomerID.Value);
                     initJitsu.spirit_ServerAdress = Convert.ToUInt16(numericUpDown_Jitsu_ServerAddress.Value);
+                    initJitsu.smtp_From = textBox_Jitsu_Email_SendFrom.Text;
                     initJitsu.smtp_To = textBox_Jitsu_Email_SendTo.Text;
                 }
             }

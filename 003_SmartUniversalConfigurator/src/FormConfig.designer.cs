@@ -454,6 +454,8 @@ namespace Smart_Universal_Configurator
                 if (m_ConnectedDevice == 6)
                 {
                     JitsuConfiguration l_jconfig = (JitsuConfiguration)l_config;
+                    checkBox_Jitsu_PowerOffAfterSend.Checked = l_jconfig.general_PowerOffAfterSend;
+                    numericUpDown_Jitsu_CustomerID.Value = l_jconfig.general_CustomerID;
                     numericUpDown_Jitsu_ServerAddress.Value = l_jconfig.spirit_ServerAdress;
 
                     textBox_Jitsu_Email_SendFrom.Text = l_jconfig.smtp_From;
