@@ -23,6 +23,15 @@ namespace Smart_Universal_Configurator
         }
 
         /// <summary>
+        /// True when the line assigns the key (its name before the first '=').
+        /// </summary>
+        private static bool IsKey(string line, string key)
+        {
+            int equals = line.IndexOf('=');
+            return equals > 0 && SameName(line.Substring(0, equals), key);
+        }
+
+        /// <summary>
         /// Returns the value without one pair of surrounding double quotes, or the default when
         /// the file, the section or the key is missing.
         /// </summary>
@@ -44,8 +53,7 @@ namespace Smart_Universal_Configurator
                 string line = raw.Trim();
                 if (line.StartsWith("[") && line.EndsWith("]"))
                     inSection = SameName(line.Substring(1, line.Length - 2), section);
-                else if (inSection && !line.StartsWith(";") && !line.StartsWith("#") && line.IndexOf('=') > 0
-                         && SameName(line.Substring(0, line.IndexOf('=')), key))
+                else if (inSection && !line.StartsWith(";") && !line.StartsWith("#") && IsKey(line, key))
                 {
                     string value = line.Substring(line.IndexOf('=') + 1).Trim();
                     if (value.Length >= 2 && value.StartsWith("\"") && value.EndsWith("\""))
@@ -85,7 +93,7 @@ namespace Smart_Universal_Configurator
                     }
                     else if (inSection && line.Length > 0 && !line.StartsWith(";") && !line.StartsWith("#"))
                     {
-                        if (line.IndexOf('=') > 0 && SameName(line.Substring(0, line.IndexOf('=')), key))
+                        if (IsKey(line, key))
                             found = i;
                         insertAt = i + 1;
                     }
