@@ -58,6 +58,21 @@ namespace Tests
         }
 
         [Fact]
+        public void NonHexSeqOrLengthGivesBadNumberAndATruncatedCrcGivesCrcError()
+        {
+            string data; char type; int seq;
+            byte[] frame = Frame(1, 'Q', "hello");
+            frame[0] = (byte)'x';
+            Assert.Equal(Scomp.ErrorCode.SCOMP_ERR_BADNUM, Reader(frame).Recv(out data, out type, out seq, 100));
+            frame = Frame(1, 'Q', "hello");
+            frame[5] = (byte)'x';
+            Assert.Equal(Scomp.ErrorCode.SCOMP_ERR_BADNUM, Reader(frame).Recv(out data, out type, out seq, 100));
+            frame = Frame(1, 'Q', "hello");
+            Array.Resize(ref frame, frame.Length - 3);
+            Assert.Equal(Scomp.ErrorCode.SCOMP_ERR_CRC, Reader(frame).Recv(out data, out type, out seq, 100));
+        }
+
+        [Fact]
         public void ExchangeSendsQueryAndAcceptsReplyWithSameSeq()
         {
             MemoryStream sent = new MemoryStream();

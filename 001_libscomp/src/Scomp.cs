@@ -86,15 +86,18 @@ namespace libscomp
 
 			char[] seq_c = new char[4];
 			Array.Copy(hdr, 0, seq_c, 0, seq_c.Length);
-			seq = ushort.Parse(new string(seq_c),
-				NumberStyles.HexNumber);
+			if(!int.TryParse(new string(seq_c),
+				NumberStyles.HexNumber, null, out seq))
+				return ErrorCode.SCOMP_ERR_BADNUM;
 
 			type = hdr[4];
 
 			char[] len_c = new char[4];
 			Array.Copy(hdr, 5, len_c, 0, len_c.Length);
-			int len = ushort.Parse(new string(len_c),
-				NumberStyles.HexNumber);
+			int len;
+			if(!int.TryParse(new string(len_c),
+				NumberStyles.HexNumber, null, out len))
+				return ErrorCode.SCOMP_ERR_BADNUM;
 
 			if(len < 0 || len > ushort.MaxValue)
 				return ErrorCode.SCOMP_ERR_BADNUM;
@@ -134,8 +137,10 @@ namespace libscomp
 				return ErrorCode.SCOMP_ERR_RCV;
 			}
 
-			uint crc2 = UInt32.Parse(new string(crc_c),
-				NumberStyles.HexNumber);
+			uint crc2;
+			if(!UInt32.TryParse(new string(crc_c),
+				NumberStyles.HexNumber, null, out crc2))
+				return ErrorCode.SCOMP_ERR_CRC;
 
 			if(crc2 != crc32.CrcValue)
 				return ErrorCode.SCOMP_ERR_CRC;
