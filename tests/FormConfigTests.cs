@@ -191,9 +191,12 @@ namespace Tests
                     Get<ComboBox>(form, "comboBox_data_outputMode2").SelectedIndex = (int)EDataOutputMode.BLUETOOTH;
                     Get<TextBox>(form, "textBox_data_format").Text = " %t;%b ";
                     Get<ComboBox>(form, "comboBox_signal_bad").SelectedIndex = 2;
+                    ComboBox timezone = Get<ComboBox>(form, "comboBox_Timezone");
+                    timezone.SelectedIndex = timezone.FindStringExact("Asia, Jerusalem");
                     Click(form, "button_saveSettings");
 
                     Assert.StartsWith("; kept\n[BT]\nDevName=new name\n", drive.Read("config.ini"));
+                    Assert.Contains("TimeZone=GMT-2\n", drive.Read("config.ini"));
                     string smart = drive.Read("smart.ini");
                     Assert.Contains("trigger=32\n", smart);
                     Assert.Contains("combo=4096\n", smart);
@@ -203,6 +206,22 @@ namespace Tests
                     using (FormConfig again = new FormConfig())
                         Assert.Equal(Values(form), Values(again));
                 }
+            }
+        }
+
+        [Fact]
+        public void LaserOptionsLoadAndSaveBack()
+        {
+            using (ScannerDrive drive = new ScannerDrive("sysinfo.txt", Scanndy, "hw.txt", ScanndyHw, "config.ini", "[Laser]\nITF6_Enable=1\n"))
+            using (FormConfig form = Shown(new FormConfig()))
+            {
+                Assert.True(Get<CheckBox>(form, "checkBox_ITF6").Checked);
+                Get<CheckBox>(form, "checkBox_ITF6").Checked = false;
+                Get<CheckBox>(form, "checkBox_ITF14").Checked = true;
+                Get<NumericUpDown>(form, "numericUpDown_Code93_MinLen").Value = 5;
+                Click(form, "button_saveSettings");
+                using (FormConfig again = new FormConfig())
+                    Assert.Equal(Values(form), Values(again));
             }
         }
 
@@ -381,13 +400,13 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData("Hardware: smart power\nFirmware: smartUniversal_r1012\n", "BLUETOOTH: BT-SPP\n", EConnectedDevice.SMART_CHILD, true, 1012, EBluetoothType.SPP)]
-        [InlineData("Hardware: ECCO power\nFirmware: smartuniversal_r987x\n", "BLUETOOTH: BT-HID+SPP\n", EConnectedDevice.SMART_PRO_ECCO, false, 987, EBluetoothType.HID_SPP)]
-        [InlineData("Hardware: uX Board\nFirmware: base\n", "", EConnectedDevice.UX_BOARD, false, -1, EBluetoothType.NONE)]
-        public void SysInfoAndHardwareLinesAreClassified(string sysinfo, string hw, EConnectedDevice device, bool smartUniversal, int version, EBluetoothType bluetooth)
+        [InlineData("Hardware: smart power\nFirmware: smartUniversal_r1012\n", "BLUETOOTH: BT-SPP\nBARCODE: SDL\n", EConnectedDevice.SMART_CHILD, true, 1012, EBluetoothType.SPP, EScannerType.MOTO)]
+        [InlineData("Hardware: ECCO power\nFirmware: smartuniversal_r987x\n", "BLUETOOTH: BT-HID+SPP\n", EConnectedDevice.SMART_PRO_ECCO, false, 987, EBluetoothType.HID_SPP, EScannerType.LASER)]
+        [InlineData("Hardware: uX Board\nFirmware: base\n", "BARCODE: MLASER\n", EConnectedDevice.UX_BOARD, false, -1, EBluetoothType.NONE, EScannerType.MINDEO)]
+        public void SysInfoAndHardwareLinesAreClassified(string sysinfo, string hw, EConnectedDevice device, bool smartUniversal, int version, EBluetoothType bluetooth, EScannerType scanner)
         {
             using (FormConfig form = new FormConfig())
-            using (ScannerDrive drive = new ScannerDrive("sysinfo.txt", sysinfo, "hw.txt", hw + "RFID: 125KHZ\nRFID: MIFARE\nBARCODE: LASER\nBARCODE: SDL\n"))
+            using (ScannerDrive drive = new ScannerDrive("sysinfo.txt", sysinfo, "hw.txt", "RFID: 125KHZ\nRFID: MIFARE\nBARCODE: LASER\n" + hw))
             {
                 typeof(FormConfig).GetField("driveName", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, drive.Root);
                 Call(form, "GetSysInfo");
@@ -397,7 +416,7 @@ namespace Tests
                 Assert.Equal(version, Field(form, "m_Scanndy20LibVersion"));
                 Assert.Equal(bluetooth, Field(form, "m_BluetoothType"));
                 Assert.Equal((uint)(ERFIDType.RF_125KHZ | ERFIDType.NXP_MIFARE), Field(form, "m_RFIDType"));
-                Assert.Equal(EScannerType.MOTO, Field(form, "m_ScannerType"));
+                Assert.Equal(scanner, Field(form, "m_ScannerType"));
             }
         }
     }

@@ -114,14 +114,14 @@ namespace Smart_Universal_Configurator
                             // recognised line decides the scanner type.
                             if (-1 != line.IndexOf("NONE", StringComparison.OrdinalIgnoreCase))
                                 m_ScannerType = EScannerType.NONE;
+                            else if (-1 != line.IndexOf("MLASER", StringComparison.OrdinalIgnoreCase))
+                                m_ScannerType = EScannerType.MINDEO;
                             else if (-1 != line.IndexOf("LASER", StringComparison.OrdinalIgnoreCase))
                                 m_ScannerType = EScannerType.LASER;
                             else if (-1 != line.IndexOf("IMAGER", StringComparison.OrdinalIgnoreCase))
                                 m_ScannerType = EScannerType.IMAGER;
                             else if (-1 != line.IndexOf("CCD", StringComparison.OrdinalIgnoreCase))
                                 m_ScannerType = EScannerType.CCD;
-                            else if (-1 != line.IndexOf("MLASER", StringComparison.OrdinalIgnoreCase))
-                                m_ScannerType = EScannerType.MINDEO;
                             else if (-1 != line.IndexOf("SDL", StringComparison.OrdinalIgnoreCase))
                                 m_ScannerType = EScannerType.MOTO;
                         }
@@ -208,7 +208,7 @@ namespace Smart_Universal_Configurator
                 }
                 else
                 {  // unknown or no device
-                    pictureBox_DeviceConnected.Image = null;
+                    pictureBox_DeviceConnected.BackgroundImage = null;
                     pictureBox_DeviceButtons.Image = global::Smart_Universal_Configurator.Properties.Resources.unknown_device;
 
                     // show the left button
@@ -269,6 +269,7 @@ namespace Smart_Universal_Configurator
                     // The entered password is kept in the configuration object so it can be
                     // written back together with the settings.
                     lightConfig.pwd_password = form.GetPwd();
+                    form.Dispose();
                     this.button_pwd_enter.Enabled = false;
                     button_reset_pwd.Enabled = true;
                     textBox_pwd_new.Enabled = true;
@@ -278,6 +279,7 @@ namespace Smart_Universal_Configurator
                     textBox_pwd_new.Enabled = false;
                     break;
             }
+            form.Dispose();
             return false;
         }
 
@@ -719,7 +721,7 @@ namespace Smart_Universal_Configurator
 
             // The time-format tab depends on textBox_data_format.Enabled, so it is rechecked when
             // that state may have changed.
-            if (old != usbMassStorageAvailable)
+            if (old != this.textBox_data_format.Enabled)
                 this.checkTimeFormatTab();
         }
 

@@ -442,20 +442,18 @@ namespace Smart_Universal_Configurator
         }
 
         /// <summary>
-        /// The check table needs any concatenation mode except index 0. The redundancy count is
-        /// only used with index 2.
+        /// The check table needs ISBT-128 and any concatenation mode except index 0. The redundancy
+        /// count is only used with index 2.
         /// </summary>
         private void CheckISBTConcatenation()
         {
-            checkBox_Imager_ISBT_checktable.Enabled = comboBox_Imager_ISBT_concatenation.SelectedIndex != 0 && m_Configuration.allMotoOptionsAvailable;
-            label_Imager_ISBT_concat_redundancy.Enabled = comboBox_Imager_ISBT_concatenation.SelectedIndex == 2 && m_Configuration.allMotoOptionsAvailable;
-            numericUpDown_Imager_ISBT_concat_redundancy.Enabled = comboBox_Imager_ISBT_concatenation.SelectedIndex == 2 && m_Configuration.allMotoOptionsAvailable;
+            checkBox_Imager_ISBT_checktable.Enabled = checkBox_Imager_ISBT128_enable.Checked && comboBox_Imager_ISBT_concatenation.SelectedIndex != 0 && m_Configuration.allMotoOptionsAvailable;
+            label_Imager_ISBT_concat_redundancy.Enabled = checkBox_Imager_ISBT128_enable.Checked && comboBox_Imager_ISBT_concatenation.SelectedIndex == 2 && m_Configuration.allMotoOptionsAvailable;
+            numericUpDown_Imager_ISBT_concat_redundancy.Enabled = checkBox_Imager_ISBT128_enable.Checked && comboBox_Imager_ISBT_concatenation.SelectedIndex == 2 && m_Configuration.allMotoOptionsAvailable;
         }
 
         /// <summary>
-        /// CheckISBTConcatenation is called here as well because its controls stay enabled from an
-        /// earlier combo choice even after ISBT-128 is switched off. Calling it ties them to the
-        /// checkbox through the combo's Enabled state only indirectly.
+        /// CheckISBTConcatenation is called here as well, so its controls follow the checkbox.
         /// </summary>
         private void CheckISBT()
         {

@@ -86,7 +86,7 @@ namespace Smart_Universal_Configurator
             // 
             this.numericUpDown_WIFI_Port.Location = new System.Drawing.Point(89, 30);
             this.numericUpDown_WIFI_Port.Maximum = new decimal(new int[] {
-            65536,
+            65535,
             0,
             0,
             0});

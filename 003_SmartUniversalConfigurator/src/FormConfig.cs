@@ -250,14 +250,12 @@ namespace Smart_Universal_Configurator
                 initScanndy20.lf_Sync = comboBox_LF_sync.SelectedIndex;
                 initScanndy20.lf_ReadATA = checkBox_LF_readATA.Checked;
 
-                // These six fields read the checkbox Enabled property, not Checked. They reflect
-                // whether the control is usable, not whether the user ticked it.
-                initScanndy20.laser_Chin25_Enabled = checkBox_Chinese25.Enabled;
-                initScanndy20.laser_CodablockF_Enable = checkBox_CodablockF.Enabled;
-                initScanndy20.laser_ITF6_Enable = checkBox_ITF6.Enabled;
-                initScanndy20.laser_ITF6_XmitCheck = checkBox_ITF6_ChkDgtT.Enabled;
-                initScanndy20.laser_ITF14_Enable = checkBox_ITF14.Enabled;
-                initScanndy20.laser_ITF14_XmitCheck = checkBox_ITF14_ChkDgtT.Enabled;
+                initScanndy20.laser_Chin25_Enabled = checkBox_Chinese25.Checked;
+                initScanndy20.laser_CodablockF_Enable = checkBox_CodablockF.Checked;
+                initScanndy20.laser_ITF6_Enable = checkBox_ITF6.Checked;
+                initScanndy20.laser_ITF6_XmitCheck = checkBox_ITF6_ChkDgtT.Checked;
+                initScanndy20.laser_ITF14_Enable = checkBox_ITF14.Checked;
+                initScanndy20.laser_ITF14_XmitCheck = checkBox_ITF14_ChkDgtT.Checked;
 
                 // For the MOTO scanner type the light is either 170 or 0, and the mode combo is
                 // ignored. For other types, a cleared checkbox stores 0. Otherwise mode 0 stores

@@ -31,8 +31,8 @@ namespace Smart_Universal_Configurator
                 label_SerialX.Text = "Serial: " + l_config.GetSerial(drive_name);
 
                 // read tab Laser
-                numericUpDown_GlobalMaxCodeLen.Text = l_config.laser_GlobalMaxCodeLen.ToString();
-                numericUpDown_GlobalMinCodeLen.Text = l_config.laser_GlobalMinCodeLen.ToString();
+                numericUpDown_GlobalMaxCodeLen.Value = l_config.laser_GlobalMaxCodeLen;
+                numericUpDown_GlobalMinCodeLen.Value = l_config.laser_GlobalMinCodeLen;
 
                 // read tab Bluetooth
                 textBox_BT_DevName.MaxLength = 15;
@@ -122,7 +122,7 @@ namespace Smart_Universal_Configurator
                 l_timezones.Add("Australia, Melbourne,Canberra,Sydney", "EST-10EDT-11,M10.5.0/02:00:00,M3.5.0/03:00:00");
                 l_timezones.Add("Australia, Perth", "WST-8");
                 l_timezones.Add("Australia, Brisbane", "EST-10");
-                l_timezones.Add("Australia, Adelaide", "CST-9:30CDT-10:30,M10.5.0/02:00:00,M3.5.0/03:00:002");
+                l_timezones.Add("Australia, Adelaide", "CST-9:30CDT-10:30,M10.5.0/02:00:00,M3.5.0/03:00:00");
                 l_timezones.Add("Australia, Darwin", "CST-9:30");
                 l_timezones.Add("Australia, Hobart", "EST-10EDT-11,M10.1.0/02:00:00,M3.5.0/03:00:00");
                 l_timezones.Add("Europe, Amsterdam,Netherlands", "CET-1CEST-2,M3.5.0/02:00:00,M10.5.0/03:00:00");
@@ -159,7 +159,7 @@ namespace Smart_Universal_Configurator
                 l_timezones.Add("USA & Canada, Eastern Time", "EST5EDT");
                 l_timezones.Add("Atlantic, Atlantic Time", "AST4ADT");
                 l_timezones.Add("Asia, Jakarta", "WIB-7");
-                l_timezones.Add("Asia, Jerusalem", "GMT+2");
+                l_timezones.Add("Asia, Jerusalem", "GMT-2");
                 l_timezones.Add("Asia, Singapore", "SGT-8");
                 l_timezones.Add("Asia, Ulaanbaatar, Mongolia", "ULAT-8ULAST,M3.5.0/2,M9.5.0/2");
                 l_timezones.Add("Central and South America, Brazil,Sao Paulo", "BRST+3BRDT+2,M10.3.0,M2.3.0");
@@ -309,12 +309,12 @@ namespace Smart_Universal_Configurator
                 checkBox_LF_readATA.Checked = l_config.lf_ReadATA;
 
                 // read tab Laser
-                checkBox_Chinese25.Enabled = l_config.laser_Chin25_Enabled;
-                checkBox_CodablockF.Enabled = l_config.laser_CodablockF_Enable;
-                checkBox_ITF6.Enabled = l_config.laser_ITF6_Enable;
-                checkBox_ITF6_ChkDgtT.Enabled = l_config.laser_ITF6_XmitCheck;
-                checkBox_ITF14.Enabled = l_config.laser_ITF14_Enable;
-                checkBox_ITF14_ChkDgtT.Enabled = l_config.laser_ITF14_XmitCheck;
+                checkBox_Chinese25.Checked = l_config.laser_Chin25_Enabled;
+                checkBox_CodablockF.Checked = l_config.laser_CodablockF_Enable;
+                checkBox_ITF6.Checked = l_config.laser_ITF6_Enable;
+                checkBox_ITF6_ChkDgtT.Checked = l_config.laser_ITF6_XmitCheck;
+                checkBox_ITF14.Checked = l_config.laser_ITF14_Enable;
+                checkBox_ITF14_ChkDgtT.Checked = l_config.laser_ITF14_XmitCheck;
 
                 // read tab Read Parameters
                 label_Imager_Model.Text = "Model:" + l_config.imager_model;
@@ -500,37 +500,37 @@ namespace Smart_Universal_Configurator
             checkBox_Code39_READ.Checked = m_Configuration.laser_Code39_Enabled;
             checkBox_Code39_ChkDgtV.Checked = m_Configuration.laser_Code39_ChkDgtV;
             checkBox_Code39_ChkDgtT.Checked = m_Configuration.laser_Code39_ChkDgtT;
-            numericUpDown_Code39_MaxLen.Text = m_Configuration.laser_Code39_MaxLen.ToString();
-            numericUpDown_Code39_MinLen.Text = m_Configuration.laser_Code39_MinLen.ToString();
+            numericUpDown_Code39_MaxLen.Value = Math.Min(m_Configuration.laser_Code39_MaxLen, numericUpDown_Code39_MaxLen.Maximum);
+            numericUpDown_Code39_MinLen.Value = Math.Min(m_Configuration.laser_Code39_MinLen, numericUpDown_Code39_MinLen.Maximum);
             checkBox_Code39_FullASCII.Checked = m_Configuration.laser_Code39_FullASCII;
             checkBox_Code39_StartStop.Checked = m_Configuration.laser_Code39_StartEndTr;
             checkBox_I25_READ.Checked = m_Configuration.laser_I25_Enabled;
             comboBox_I25_ChkDgtV.SelectedIndex = m_Configuration.laser_I25_ChkDgtV;
             checkBox_I25_ChkDgtT.Checked = m_Configuration.laser_I25_ChkDgtT;
-            numericUpDown_I25_MaxLen.Text = m_Configuration.laser_I25_MaxLen.ToString();
-            numericUpDown_I25_MinLen.Text = m_Configuration.laser_I25_MinLen.ToString();
+            numericUpDown_I25_MaxLen.Value = Math.Min(m_Configuration.laser_I25_MaxLen, numericUpDown_I25_MaxLen.Maximum);
+            numericUpDown_I25_MinLen.Value = Math.Min(m_Configuration.laser_I25_MinLen, numericUpDown_I25_MinLen.Maximum);
             checkBox_Code128_READ.Checked = m_Configuration.laser_Code128_Enabled;
             checkBox_Code128_ChkDgtV.Checked = m_Configuration.laser_Code128_ChkDgtV;
             checkBox_Code128_ChkDgtT.Checked = m_Configuration.laser_Code128_ChkDgtT;
-            numericUpDown_Code128_MaxLen.Text = m_Configuration.laser_Code128_MaxLen.ToString();
-            numericUpDown_Code128_MinLen.Text = m_Configuration.laser_Code128_MinLen.ToString();
+            numericUpDown_Code128_MaxLen.Value = Math.Min(m_Configuration.laser_Code128_MaxLen, numericUpDown_Code128_MaxLen.Maximum);
+            numericUpDown_Code128_MinLen.Value = Math.Min(m_Configuration.laser_Code128_MinLen, numericUpDown_Code128_MinLen.Maximum);
             checkBox_Codabar_READ.Checked = m_Configuration.laser_Codabar_Enabled;
             checkBox_Codabar_ChkDgtV.Checked = m_Configuration.laser_Codabar_ChkDgtV;
             checkBox_Codabar_ChkDgtT.Checked = m_Configuration.laser_Codabar_ChkDgtT;
             checkBox_Codabar_SETrans.Checked = m_Configuration.laser_Codabar_StartEndTr;
             comboBox_Codabar_SEType.SelectedIndex = m_Configuration.laser_Codabar_StartEndType;
-            numericUpDown_Codabar_MaxLen.Text = m_Configuration.laser_Codabar_MaxLen.ToString();
-            numericUpDown_Codabar_MinLen.Text = m_Configuration.laser_Codabar_MinLen.ToString();
+            numericUpDown_Codabar_MaxLen.Value = m_Configuration.laser_Codabar_MaxLen;
+            numericUpDown_Codabar_MinLen.Value = m_Configuration.laser_Codabar_MinLen;
             checkBox_EAN128_READ.Checked = m_Configuration.laser_EAN128_Enabled;
             checkBox_EAN128_ChkDgtV.Checked = m_Configuration.laser_EAN128_ChkDgtV;
             checkBox_EAN128_ChkDgtT.Checked = m_Configuration.laser_EAN128_ChkDgtT;
-            numericUpDown_EAN128_MaxLen.Text = m_Configuration.laser_EAN128_MaxLen.ToString();
-            numericUpDown_EAN128_MinLen.Text = m_Configuration.laser_EAN128_MinLen.ToString();
+            numericUpDown_EAN128_MaxLen.Value = m_Configuration.laser_EAN128_MaxLen;
+            numericUpDown_EAN128_MinLen.Value = m_Configuration.laser_EAN128_MinLen;
             checkBox_Code93_READ.Checked = m_Configuration.laser_Code93_Enabled;
             checkBox_Code93_ChkDgtV.Checked = m_Configuration.laser_Code93_ChkDgtV;
             checkBox_Code93_ChkDgtT.Checked = m_Configuration.laser_Code93_ChkDgtT;
-            numericUpDown_Code93_MaxLen.Text = m_Configuration.laser_Code93_MaxLen.ToString();
-            numericUpDown_Code93_MinLen.Text = m_Configuration.laser_Code93_MinLen.ToString();
+            numericUpDown_Code93_MaxLen.Value = m_Configuration.laser_Code93_MaxLen;
+            numericUpDown_Code93_MinLen.Value = m_Configuration.laser_Code93_MinLen;
         }   
     }
 }

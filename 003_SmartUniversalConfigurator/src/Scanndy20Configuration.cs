@@ -801,24 +801,22 @@ namespace Smart_Universal_Configurator
             configIni.setStringForKey(section, "EAN8_SupplDgt", laser_EAN8_SupplDgt.ToString());
             configIni.setStringForKey(section, "EAN8_TruncExp", laser_EAN8_TruncExp.ToString());
 
-            // From here on, these laser keys are written under the literal "Laser" section, not
-            // the LaserOptional section they were read from.
-            configIni.setStringForKey("Laser", "Codabar_MaxLen", laser_Codabar_MaxLen.ToString());
-            configIni.setStringForKey("Laser", "Codabar_MinLen", laser_Codabar_MinLen.ToString());
+            configIni.setStringForKey(section, "Codabar_MaxLen", laser_Codabar_MaxLen.ToString());
+            configIni.setStringForKey(section, "Codabar_MinLen", laser_Codabar_MinLen.ToString());
 
-            configIni.setStringForKey("Laser", "C128_Verify", laser_Code128_ChkDgtV ? "1" : "0");
-            configIni.setStringForKey("Laser", "C128_XmitCheck", laser_Code128_ChkDgtT ? "1" : "0");
+            configIni.setStringForKey(section, "C128_Verify", laser_Code128_ChkDgtV ? "1" : "0");
+            configIni.setStringForKey(section, "C128_XmitCheck", laser_Code128_ChkDgtT ? "1" : "0");
 
-            configIni.setStringForKey("Laser", "EAN128_Enable", laser_EAN128_Enabled ? "1" : "0");
-            configIni.setStringForKey("Laser", "EAN128_Verify", laser_EAN128_ChkDgtV ? "1" : "0");
-            configIni.setStringForKey("Laser", "EAN128_XmitCheck", laser_EAN128_ChkDgtT ? "1" : "0");
-            configIni.setStringForKey("Laser", "EAN128_MaxLen", laser_EAN128_MaxLen.ToString());
-            configIni.setStringForKey("Laser", "EAN128_MinLen", laser_EAN128_MinLen.ToString());
+            configIni.setStringForKey(section, "EAN128_Enable", laser_EAN128_Enabled ? "1" : "0");
+            configIni.setStringForKey(section, "EAN128_Verify", laser_EAN128_ChkDgtV ? "1" : "0");
+            configIni.setStringForKey(section, "EAN128_XmitCheck", laser_EAN128_ChkDgtT ? "1" : "0");
+            configIni.setStringForKey(section, "EAN128_MaxLen", laser_EAN128_MaxLen.ToString());
+            configIni.setStringForKey(section, "EAN128_MinLen", laser_EAN128_MinLen.ToString());
 
-            configIni.setStringForKey("Laser", "C93_Verify", laser_Code93_ChkDgtV ? "1" : "0");
-            configIni.setStringForKey("Laser", "C93_XmitCheck", laser_Code93_ChkDgtT ? "1" : "0");
-            configIni.setStringForKey("Laser", "C93_MaxLen", laser_Code93_MaxLen.ToString());
-            configIni.setStringForKey("Laser", "C93_MinLen", laser_Code93_MinLen.ToString());
+            configIni.setStringForKey(section, "C93_Verify", laser_Code93_ChkDgtV ? "1" : "0");
+            configIni.setStringForKey(section, "C93_XmitCheck", laser_Code93_ChkDgtT ? "1" : "0");
+            configIni.setStringForKey(section, "C93_MaxLen", laser_Code93_MaxLen.ToString());
+            configIni.setStringForKey(section, "C93_MinLen", laser_Code93_MinLen.ToString());
 
             section = "Imager";
             configIni.setStringForKey(section, "light", imager_light.ToString());
