@@ -192,15 +192,14 @@ namespace libscomp
 		{
 			// Send advances seq on success, so the request's number is kept here; the reply must
 			// carry that same number.
-			int random_seq = this.seq;
+			int sent_seq = this.seq;
 			int read_seq;
 
 			ErrorCode sret = this.Send(sdata, 'Q');
 
 			rdata = null;
 
-			// SCOMP_ERR_OK is the first member, so 0 means success.
-			if(sret != 0)
+			if(sret != ErrorCode.SCOMP_ERR_OK)
 				return sret;
 
 			char read_type;
@@ -208,10 +207,10 @@ namespace libscomp
 			ErrorCode rret = this.Recv(out rdata, out read_type,
 				out read_seq, timeout);
 
-			if(rret != 0)
+			if(rret != ErrorCode.SCOMP_ERR_OK)
 				return rret;
 
-			if(read_seq != random_seq)
+			if(read_seq != sent_seq)
 				return ErrorCode.SCOMP_ERR_SEQ;
 
 			if(read_type != 'R')
