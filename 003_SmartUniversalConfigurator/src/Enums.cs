@@ -1,8 +1,8 @@
 namespace Smart_Universal_Configurator
 {
     /// <summary>
-    /// Device kinds as read from the Hardware line of sysinfo.txt; FormConfig compares the number
-    /// with 3 for the ECCO Light and 6 for the Jitsu board.
+    /// Device kinds as read from the Hardware line of sysinfo.txt, kept as a number in
+    /// FormConfig.m_ConnectedDevice.
     /// </summary>
     public enum EConnectedDevice
     {

@@ -352,9 +352,9 @@ namespace Smart_Universal_Configurator
 
             if (value <= 0x008)                       // 0x000 - 0x008  are equal
             {
-                if (value == (int)0x004)		// middle is removed
-                    value = (int)0x000;           // map to trigger
-                else if (value > (int)0x004)
+                if (value == 0x004)		// middle is removed
+                    value = 0x000;           // map to trigger
+                else if (value > 0x004)
                     --value;
             }
             else		// 0x010 - 0x0800 are equal except assignment
@@ -441,8 +441,8 @@ namespace Smart_Universal_Configurator
 
                 if (value == 10)					// Power is using half-half mode
                     value = 7;						// is a special mode '7'
-                else if (value == (int)0x9)
-                    value = (int)0x6;			// instantaneously RFID-Autoread		is a special mode '6'
+                else if (value == 0x9)
+                    value = 0x6;			// instantaneously RFID-Autoread		is a special mode '6'
                 else if (value > 5)
                     value = value + 2;			// skip on two values from S2 because of Sx
             }
@@ -561,10 +561,10 @@ namespace Smart_Universal_Configurator
 
         private void button_resetConfig_Click(object sender, EventArgs e)
         {
-            string i2Text = "This will reset all settings located in the config.ini file, which can be configured by this tool. It will not delete any collected data.\n\nDo you want to reset this settings?";
-            string i2Caption = "Reset";
-            MessageBoxButtons i2Buttons = MessageBoxButtons.YesNo;
-            DialogResult result = System.Windows.Forms.MessageBox.Show(i2Text, i2Caption, i2Buttons, MessageBoxIcon.Information);
+            string message = "This will reset all settings located in the config.ini file, which can be configured by this tool. It will not delete any collected data.\n\nDo you want to reset this settings?";
+            string caption = "Reset";
+            MessageBoxButtons buttons = MessageBoxButtons.YesNo;
+            DialogResult result = System.Windows.Forms.MessageBox.Show(message, caption, buttons, MessageBoxIcon.Information);
             if (result == DialogResult.Yes)
             {
                 scanndyFlashDrive.getScanndyDriveName(ref driveName);

@@ -305,7 +305,7 @@ namespace Smart_Universal_Configurator
         /// </summary>
         private void CheckRfidAntennaSelection()
         {
-            bool enable = ((m_RFIDType & 1u) == 1u) && (comboBox_rfid_mode.SelectedIndex != 0);
+            bool enable = ((m_RFIDType & (uint)ERFIDType.RF_125KHZ) == (uint)ERFIDType.RF_125KHZ) && (comboBox_rfid_mode.SelectedIndex != 0);
             label_rfid_antenna_selection.Enabled = enable;
             comboBox_rfid_antenna_selection.Enabled = enable;
         }

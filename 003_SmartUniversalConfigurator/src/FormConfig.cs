@@ -9,7 +9,7 @@ namespace Smart_Universal_Configurator
     {
         /// <summary>
         /// Copies every form control into m_Configuration and writes it to the ini file on the
-        /// scanner's drive. Device 3 fills the ECCOLightConfiguration fields, any other device
+        /// scanner's drive. The ECCO Light fills the ECCOLightConfiguration fields, any other device
         /// fills the Scanndy20Configuration fields, and after that the laser symbology fields
         /// shared by both are set. A cast throws InvalidCastException if m_Configuration is not the
         /// type the branch expects.
@@ -26,7 +26,7 @@ namespace Smart_Universal_Configurator
             ECCOLightConfiguration ecInit;
             Scanndy20Configuration initScanndy20;
 
-            if (m_ConnectedDevice == 3)
+            if (m_ConnectedDevice == (int)EConnectedDevice.SMART_LIGHT)
             {
                 iniFile = iniFile + configIniFileName;
 
@@ -416,10 +416,10 @@ namespace Smart_Universal_Configurator
                 initScanndy20.imager_UPC_CompositeMode = comboBox_Imager_UPC_composite_mode.SelectedIndex;
                 initScanndy20.imager_UCCEANComposite_EmulateGS1_128 = checkBox_Imager_UCCEAN_to_GS1_128.Checked;
 
-                // Device 6 also uses the Scanndy20 branch, but its configuration object must be a
+                // The Jitsu board also uses the Scanndy20 branch, but its configuration object must be a
                 // JitsuConfiguration so the extra fields can be set. Convert.ToUInt16 throws
                 // OverflowException if the value is outside 0-65535.
-                if (m_ConnectedDevice == 6)
+                if (m_ConnectedDevice == (int)EConnectedDevice.JITSU_BOARD)
                 {
                     JitsuConfiguration initJitsu = (JitsuConfiguration)initScanndy20;
 
@@ -543,8 +543,8 @@ namespace Smart_Universal_Configurator
 		public int m_Scanndy20LibVersion = -1;
 
 		/// <summary>
-		/// Set to -1 until a device is detected. saveConfigIniSettings checks this for 3 (ECCO
-		/// Light) and 6 (Jitsu), and treats every other value as Scanndy20.
+		/// Set to -1 until a device is detected. saveConfigIniSettings checks this for
+		/// SMART_LIGHT and JITSU_BOARD, and treats every other value as Scanndy20.
 		/// </summary>
 		private int m_ConnectedDevice = -1;
 

@@ -13,7 +13,7 @@ namespace Smart_Universal_Configurator
             scanndyFlashDrive.getScanndyDriveName(ref drive_name);
 
             // scanndy 10, laser?
-            if (m_ConnectedDevice == 3)
+            if (m_ConnectedDevice == (int)EConnectedDevice.SMART_LIGHT)
             {
                 ECCOLightConfiguration l_config = new ECCOLightConfiguration();
                 l_config.loadSettings(drive_name, new IniParser(drive_name + configIniFileName));
@@ -77,7 +77,7 @@ namespace Smart_Universal_Configurator
             // other scanndy
             else
             {
-                Scanndy20Configuration l_config = m_ConnectedDevice == 6 ? new JitsuConfiguration() : new Scanndy20Configuration();
+                Scanndy20Configuration l_config = m_ConnectedDevice == (int)EConnectedDevice.JITSU_BOARD ? new JitsuConfiguration() : new Scanndy20Configuration();
 
                 l_config.loadSettings(drive_name, new IniParser(drive_name + configIniFileName));
                 m_Configuration = l_config;
@@ -108,7 +108,7 @@ namespace Smart_Universal_Configurator
                 checkBox_StartupSound.Checked = l_config.general_startupsound;
                 checkBox_ShutdownSound.Checked = l_config.general_shutdownsound;
                 checkBox_SoundVolume.Checked = l_config.general_soundvolume;
-                numericUpDown_DispContrast.Value = (decimal)l_config.general_dispcontrast;
+                numericUpDown_DispContrast.Value = l_config.general_dispcontrast;
                 checkBox_DispOffInsteadOfContrast.Checked = !l_config.general_dispoffmeanscontrast;
                 checkBox_DispSaveDelay.Checked = (l_config.general_dispsavedelay >= 0);
                 numericUpDown_DispSaveDelay.Value = l_config.general_dispsavedelay > 86400 ? 86400 : (l_config.general_dispsavedelay < 0 ? 0 : l_config.general_dispsavedelay);
@@ -221,7 +221,7 @@ namespace Smart_Universal_Configurator
                 textBox_BT_MasterKey.Text = l_config.bt_masterkey;
                 textBox_BT_SlaveKey.Text = l_config.bt_slavekey;
                 textBox_BT_DefAddress.Text = l_config.bt_defaddress;
-                numericUpDown_BT_SppChan.Value = (decimal)l_config.bt_sppchan;
+                numericUpDown_BT_SppChan.Value = l_config.bt_sppchan;
                 checkBox_BT_Security.Checked = l_config.bt_security;
                 label_BT_Address.Text = "Address: " + l_config.bt_address;
 
@@ -231,11 +231,11 @@ namespace Smart_Universal_Configurator
                 textBox_GPRS_apuser.Text = l_config.gprs_apuser;
                 textBox_GPRS_appasswd.Text = l_config.gprs_appasswd;
                 textBox_GPRS_host.Text = l_config.gprs_host;
-                numericUpDown_GPRS_port.Value = (decimal)l_config.gprs_port;
+                numericUpDown_GPRS_port.Value = l_config.gprs_port;
 
                 // read tab WIFI
                 textBox_WIFI_Host.Text = l_config.wifi_Host;
-                numericUpDown_WIFI_Port.Value = (decimal)l_config.wifi_Port;
+                numericUpDown_WIFI_Port.Value = l_config.wifi_Port;
                 checkBox_WIFI_dhcp.Checked = l_config.wifi_DHCP;
                 textBox_WIFI_Ip.Text = l_config.wifi_Ip;
                 textBox_WIFI_Netmask.Text = l_config.wifi_Netmask;
@@ -252,7 +252,7 @@ namespace Smart_Universal_Configurator
                 checkBox_WIFI_HideWpaPsk.Checked = l_config.wifi_HideWpaPsk;
 
                 comboBox_WIFI_mode.SelectedIndex = l_config.wifi_Mode;
-                numericUpDown_WIFI_channel.Value = (decimal)l_config.wifi_Channel;
+                numericUpDown_WIFI_channel.Value = l_config.wifi_Channel;
 
                 label_WIFI_mac_address.Text = l_config.wifi_Address.Length == 0 ? "" : ("MAC address: " + l_config.wifi_Address);
 
@@ -269,8 +269,8 @@ namespace Smart_Universal_Configurator
                 // read tab Barcode
                 textBox_HIDPrefix.Text = l_config.barcode_HidPrefix;
                 textBox_HIDSuffix.Text = l_config.barcode_HidSuffix;
-                numericUpDown_HidCDelay.Value = (decimal)l_config.barcode_HidCDelay;
-                numericUpDown_HidLDelay.Value = (decimal)l_config.barcode_HidLDelay;
+                numericUpDown_HidCDelay.Value = l_config.barcode_HidCDelay;
+                numericUpDown_HidLDelay.Value = l_config.barcode_HidLDelay;
 
                 // read tab UHF
 
@@ -451,7 +451,7 @@ namespace Smart_Universal_Configurator
                 checkBox_Imager_UCCEAN_to_GS1_128.Checked = l_config.imager_UCCEANComposite_EmulateGS1_128;                
             
                 // jitsu
-                if (m_ConnectedDevice == 6)
+                if (m_ConnectedDevice == (int)EConnectedDevice.JITSU_BOARD)
                 {
                     JitsuConfiguration l_jconfig = (JitsuConfiguration)l_config;
                     checkBox_Jitsu_PowerOffAfterSend.Checked = l_jconfig.general_PowerOffAfterSend;

@@ -547,7 +547,7 @@ namespace Smart_Universal_Configurator
 
             // opt1. only available for EV70
             // if setting present, flag as allMotooptions (added for EV30)
-            allMotoOptionsAvailable = ((int)-1 != GetConfigInt("UPCE1_Enable", -1, 0, 1));
+            allMotoOptionsAvailable = (-1 != GetConfigInt("UPCE1_Enable", -1, 0, 1));
             // Must stay after the presence test above, which reuses the same key with a different
             // default.
             imager_UPCE1_Enable = GetConfigBool("UPCE1_Enable", false);
