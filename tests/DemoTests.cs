@@ -12,7 +12,7 @@ namespace Tests
     public class DemoTests
     {
         static readonly string Root = FindRoot();
-        static readonly string Exe = Path.Combine(Root, "002_monoscompdemo", "bin", "Debug", "net48", "monoscompdemo.exe");
+        static readonly string Exe = Path.Combine(Root, "monoscompdemo", "bin", "Debug", "net48", "monoscompdemo.exe");
 
         static string FindRoot()
         {
