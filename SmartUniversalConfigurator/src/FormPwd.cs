@@ -47,16 +47,14 @@ namespace Smart_Universal_Configurator
 
         public string GetPwd()
         {
-            string str = this.textBoxPWD.Text;
-            return str;
+            return this.textBoxPWD.Text;
         }
         
         private void textBoxPWD_KeyUp(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
-                EventArgs ea = new EventArgs();
-                this.button_pwd_ok_Click(sender, ea);
+                this.button_pwd_ok_Click(sender, new EventArgs());
             }
         }
 
